@@ -1,0 +1,10 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.Mvc;
+
+namespace GARVONIX.Views.Account
+{
+    public partial class Login : System.Web.Mvc.ViewPage
+    {
+    }
+}

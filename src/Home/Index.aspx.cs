@@ -1,0 +1,11 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.Mvc;
+
+namespace GARVONIX.Views.Home
+{
+    public partial class Index : System.Web.Mvc.ViewPage
+    {
+    }
+}
