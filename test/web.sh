@@ -8,4 +8,10 @@ while read page want form; do
 done <<END
 / Welcome
 /Home/About checked
+/Group/List Geography
+/Question/List/2 France
+/Question/Index/1 2.+.3
+/Question/Index/9 Sorry
+/Answer/Submit/1 Accepted text=5
+/Answer/Submit/1 Wrong text=6
 END
