@@ -5,13 +5,13 @@ using System.Web.Routing;
 
 namespace GARVONIX
 {
-    public class MvcApplication : HttpApplication
-    {
-        protected void Application_Start()
-        {
-            GlobalFilters.Filters.Add(new HandleErrorAttribute());
-            RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Home", action = "Index", id = "" });
-            Db.Query(File.ReadAllText(Server.MapPath("~/App_Data/Schema.sql")));
-        }
-    }
+	public class MvcApplication : HttpApplication
+	{
+		protected void Application_Start()
+		{
+			GlobalFilters.Filters.Add(new HandleErrorAttribute());
+			RouteTable.Routes.MapRoute("Default", "{controller}/{action}/{id}", new { controller = "Home", action = "Index", id = "" });
+			Db.Query(File.ReadAllText(Server.MapPath("~/App_Data/Schema.sql")));
+		}
+	}
 }

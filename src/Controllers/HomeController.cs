@@ -2,16 +2,16 @@ using System.Web.Mvc;
 
 namespace GARVONIX.Controllers
 {
-    public class HomeController : Controller
-    {
-        public ActionResult Index()
-        {
-            return View();
-        }
+	public class HomeController : Controller
+	{
+		public ActionResult Index()
+		{
+			return View();
+		}
 
-        public ActionResult About()
-        {
-            return View();
-        }
-    }
+		public ActionResult About()
+		{
+			return View();
+		}
+	}
 }
