@@ -14,4 +14,12 @@ done <<END
 /Question/Index/9 Sorry
 /Answer/Submit/1 Accepted text=5
 /Answer/Submit/1 Wrong text=6
+/Account/Register Welcome userName=ann&password=a
+/Account/Register taken userName=&password=a
+/Account/Register taken userName=ann&password=a
+/Profile/Index ann
+/Account/ChangePassword changed currentPassword=a&newPassword=b
+/Account/ChangePassword incorrect currentPassword=a&newPassword=b
+/Account/Login incorrect userName=ann&password=a
+/Account/Login?ReturnUrl=/Home/About checked userName=ann&password=b
 END
